@@ -22,6 +22,7 @@ public class AudioHandler : MonoBehaviour
     {
         speed = s;
         audioMixer.SetFloat("Speed", speed);
+        if (speed == 0) return;
         if (speed > 2f || speed < 0.5)
         {
             Debug.Log("YAAAAAY");
