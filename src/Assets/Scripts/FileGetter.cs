@@ -30,8 +30,8 @@ public class FileGetter : MonoBehaviour
     {
         if(path.Length > 0)
         {
-            string me = "file:///" + path;
-            using (UnityWebRequest www = UnityWebRequestMultimedia.GetAudioClip(me, AudioType.UNKNOWN))
+            string uri = "file:///" + path;
+            using (UnityWebRequest www = UnityWebRequestMultimedia.GetAudioClip(uri, AudioType.UNKNOWN))
             {
                 // Request and wait for the desired page.
                 yield return www.SendWebRequest();
